@@ -45,7 +45,7 @@ namespace PriroVia
             // When no file exists, GetData keeps its current contents.
             if (File.Exists(Application.persistentDataPath + "/data.dat"))
             {
-                FileStream file = File.Open(Application.persistentDataPath + "/data.dat", FileMode.Open);
+                using FileStream file = File.Open(Application.persistentDataPath + "/data.dat", FileMode.Open);
 
                 string json = new StreamReader(file, Encoding.UTF8).ReadToEnd();
                 Data_save list = JsonUtility.FromJson<Data_save>(json);

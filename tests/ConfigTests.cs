@@ -13,6 +13,8 @@ public class ConfigTests
     [Fact]
     public void SaveThenLoadFillsGetData()
     {
+        File.WriteAllText(Application.persistentDataPath + "/data.dat", "{");
+        Assert.Throws<System.Text.Json.JsonException>(() => new config().load());
         config saved = new config();
         saved.data.int_data.AddRange(new[] { 4, 5, -6 });
         saved.data.float_data.AddRange(new[] { 2.5f, -0.75f });
