@@ -11,7 +11,7 @@ namespace PriroVia
         public void save()
         {
             // File.Create replaces any existing file, so each save overwrites the previous one.
-            FileStream file = System.IO.File.Create(Application.persistentDataPath + "/data.dat");
+            FileStream file = File.Create(Application.persistentDataPath + "/data.dat");
 
             byte[] bytes = Encoding.UTF8.GetBytes(JsonUtility.ToJson(data));
             file.Write(bytes, 0, bytes.Length);
@@ -48,11 +48,10 @@ namespace PriroVia
                 using FileStream file = File.Open(Application.persistentDataPath + "/data.dat", FileMode.Open);
 
                 string json = new StreamReader(file, Encoding.UTF8).ReadToEnd();
-                Data_save list = JsonUtility.FromJson<Data_save>(json);
 
                 // Loaded values go into GetData, not data, so the values that save writes are left
                 // untouched.
-                GetData = list;
+                GetData = JsonUtility.FromJson<Data_save>(json);
 
 
                 Debug.Log("All Data Loaded!");
